@@ -33,16 +33,16 @@ namespace ZalleDor
                 {
                     foreach (string aLine in FileFunctions.ReadAsciiFile(SetPath, true))
                     {
-                        VariablesWatchListRecords wArea = new VariablesWatchListRecords();
+                        VariablesWatchListRecords record = new VariablesWatchListRecords();
 
                         // Each line must yield at least two fields; a shorter line throws, stops
                         // loading, and keeps the records read so far.
                         List<string> parts = StringFunctions.ParseCommaDelimitedData(aLine);
 
-                        wArea.Call = parts[0];
-                        wArea.Description = parts[1];
+                        record.Call = parts[0];
+                        record.Description = parts[1];
                             
-                        WatchListRecords.WatchlistRecords.Add(wArea);
+                        WatchListRecords.WatchlistRecords.Add(record);
                     }
                 }
                
@@ -57,14 +57,14 @@ namespace ZalleDor
         public static string SearchWatchList(string Callsign)
         {
             // Matching is exact and case-sensitive; with duplicate calls the first record wins.
-            VariablesWatchListRecords foundWatchList = WatchListRecords.WatchlistRecords.Find(
-                delegate (VariablesWatchListRecords bk)
-                { return bk.Call == Callsign; }
+            VariablesWatchListRecords foundRecord = WatchListRecords.WatchlistRecords.Find(
+                delegate (VariablesWatchListRecords record)
+                { return record.Call == Callsign; }
             );
 
-            if (foundWatchList != null)
+            if (foundRecord != null)
             {
-                return foundWatchList.Description;
+                return foundRecord.Description;
             }
 
             // An empty string means the call is not on the list.
@@ -75,12 +75,12 @@ namespace ZalleDor
         {
             try
             {
-                VariablesWatchListRecords foundWatchList = WatchListRecords.WatchlistRecords.Find(
-                delegate (VariablesWatchListRecords bk)
-                { return bk.Call == Callsign; }
+                VariablesWatchListRecords foundRecord = WatchListRecords.WatchlistRecords.Find(
+                delegate (VariablesWatchListRecords record)
+                { return record.Call == Callsign; }
             );
 
-                if (foundWatchList != null)
+                if (foundRecord != null)
                 {
                     return true;
                 }
