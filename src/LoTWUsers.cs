@@ -10,9 +10,7 @@ namespace ZalleDor
     {
         public static bool CheckIfInList(string call)
         {
-            bool isPartofUpdateList = false;
-
-            return isPartofUpdateList;
+            return false;
         }
     }
 }
